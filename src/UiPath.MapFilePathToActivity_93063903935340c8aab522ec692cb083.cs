@@ -44,7 +44,7 @@ namespace UiPath
                 // Activator.CreateInstance(assemblyName, typeName) loads the assembly by name and
                 // returns an ObjectHandle. Unwrap yields the instance, and the cast assumes that
                 // type derives from Activity. Each call builds a new instance.
-                return (Activity)System.Activator.CreateInstance("3강_Main", "_3강.Main").Unwrap();
+                return (Activity)global::System.Activator.CreateInstance("3강_Main", "_3강.Main").Unwrap();
             }
             // Any unmatched path, including null, returns null rather than throwing.
             return null;
